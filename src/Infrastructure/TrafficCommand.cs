@@ -1,0 +1,9 @@
+namespace selvedex.gc.dto.Infrastructure;
+
+public enum TrafficCommand
+{
+    /// <summary>
+    /// Transfer is zero, the default value.
+    /// </summary>
+    Transfer,
+}
