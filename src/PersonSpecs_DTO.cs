@@ -480,7 +480,7 @@ public record PersonSpecs_DTO
     [JsonConverter(typeof(JsonStringEnumConverter))]
     [JsonPropertyName("resellerTier")] public ResellerTier ResellerTier { get; set; } = ResellerTier.Bronze;
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    [JsonPropertyName("resellerMode")] public ResellerMode ResellerMode { get; set; } = ResellerMode.Standard;
+    [JsonPropertyName("resellerMode")] public ResellerMode ResellerMode { get; set; } = ResellerMode.Distributor;
     [JsonPropertyName("businessName")] public string BusinessName { get; set; } = string.Empty;
     [JsonPropertyName("businessPhone")] public string BusinessPhone { get; set; } = string.Empty;
     [JsonPropertyName("businessEmail")] public string BusinessEmail { get; set; } = string.Empty;

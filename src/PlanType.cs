@@ -15,5 +15,8 @@ public enum PlanType
     Premium = 2,
 
     /// <summary>Flexible plan with 90GB data spread over 90 days</summary>
-    Flex = 3
+    Flex = 3,
+
+    /// <summary>Plan with no day limit; its traffic is loyalty-based</summary>
+    Unlimited = 4
 }

@@ -85,8 +85,7 @@ public static class UnifiedToken
     /// </summary>
     public static TokenType GetTokenType(string token)
     {
-        TryParse(token, out var tokenType, out _);
-        return tokenType;
+        return TryParse(token, out var tokenType, out _) ? tokenType : TokenType.Unknown;
     }
 
     /// <summary>
