@@ -347,7 +347,7 @@ public enum HubActions
     /// <summary>
     /// Check the existing numbers before reusing or changing this value.
     /// </summary>
-    AuthenticateExternalProvider = 327,
+    AuthenticateExternalProvider = 329,
     // Plan voucher offers (admin-dispatched plan invitations; redeemable via
     // universal PlanActivation QR or manual 8-char code entry).
     BindPlanVoucherToAccount = 282,

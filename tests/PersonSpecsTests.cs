@@ -18,13 +18,15 @@ public class PersonSpecsTests
         var person = new PersonSpecs_DTO
         {
             MaxTraffic = megabytes, TransferedOutTraffic = megabytes, TransferedInTraffic = megabytes,
-            BounusAdsTraffic = megabytes, InTransferTraffic = megabytes, DailyTraffic = megabytes
+            BounusAdsTraffic = megabytes, InTransferTraffic = megabytes, DailyTraffic = megabytes,
+            RemainingTraffic = megabytes, DeductTraffic = megabytes
         };
 
         Assert.All(new[] { person.MaxTrafficFormatted, person.TransferedOutTrafficFormatted, person.TransferedInTrafficFormatted,
             person.BounusAdsTrafficFormatted, person.InTransferTrafficFormatted }, text => Assert.Equal(twoDecimals, text));
         Assert.Equal(whole, person.DailyTrafficFormatted);
-        Assert.Equal(megabytes / 1_000_000, person.MaxTrafficInGB);
+        Assert.All(new[] { person.MaxTrafficInGB, person.RemainingTrafficInGB, person.TransferedOutTrafficInInGB, person.TransferedInTrafficInGB,
+            person.BounusAdsTrafficInGB, person.DeductTrafficInGB, person.InTransferTrafficInGB, person.DailyTrafficInGB }, gb => Assert.Equal(megabytes / 1_000, gb));
     }
 
     [Theory]

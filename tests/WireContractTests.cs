@@ -28,4 +28,11 @@ public class WireContractTests
         Assert.Equal((true, 3, 500L), (transfer.IsExpierd, transfer.AllowedDayes, transfer.TrafficAmount));
         Assert.Empty(transfer.NodeTags);
     }
+
+    [Fact]
+    public void HubActions_EachNumberNamesOneAction()
+    {
+        var numbers = Enum.GetValues<HubActions>().Select(action => (int)action).ToArray();
+        Assert.Equal(numbers.Length, numbers.Distinct().Count());
+    }
 }
