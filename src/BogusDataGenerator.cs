@@ -27,12 +27,12 @@ namespace selvedex.gc.dto
                 // PickRandom over the enum weights every PlanType equally, so Gigify, Flex and the
                 // default branch each get about a third of the products when the enum has just
                 // these three.
-                var PlanType = faker.PickRandom<PlanType>();
+                var planType = faker.PickRandom<PlanType>();
                 ProductInfo_DTO newProduct;
 
                 // Any PlanType other than Gigify or Flex falls to the default branch and comes out
                 // as a Premium product.
-                switch (PlanType)
+                switch (planType)
                 {
                     case PlanType.Gigify:
                         // 50/50 chance for transfer vs top-up products
@@ -161,7 +161,7 @@ namespace selvedex.gc.dto
         }
 
         /// <summary>
-        /// Generates a fake subscription FlexedProduct Product.
+        /// Generates a fake subscription Flex product.
         /// </summary>
         /// <returns>Fake Flex product.</returns>
         public ProductInfo_DTO GetFakeFlex_DTOProductRecurring()
@@ -196,7 +196,7 @@ namespace selvedex.gc.dto
 
             // A top-up has no duration, no client allowance, no billing cycle and no discount, and
             // is open to any reseller.
-            var productDto = new ProductInfo_DTO
+            return new ProductInfo_DTO
             {
                 ID = Guid.NewGuid(),
                 ProductCode = faker.Random.AlphaNumeric(6),
@@ -223,8 +223,6 @@ namespace selvedex.gc.dto
                 ExtraProperties = GenerateExtraProperties(faker),
                 Version = 1
             };
-
-            return productDto;
         }
 
         /// <summary>
@@ -601,7 +599,7 @@ namespace selvedex.gc.dto
             int index = faker.Random.Int(0, trafficGb.Length - 1);
 
             // The value is the listed figure times 1000, for example 30 becomes 30000.
-            return trafficGb[index] * 1000;
+            return trafficGb[index] * TrafficUnits_DTO.MbPerGb;
         }
     
         /// <summary>
