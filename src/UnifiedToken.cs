@@ -39,8 +39,7 @@ public static class UnifiedToken
         if (!TypePrefixes.TryGetValue(tokenType, out var prefix))
             throw new ArgumentException($"Unknown token type: {tokenType}", nameof(tokenType));
             
-        var token = $"{prefix}{Separator}{encodedPayload}";
-        return token;
+        return $"{prefix}{Separator}{encodedPayload}";
     }
 
     /// <summary>
