@@ -100,7 +100,7 @@ public record PersonSpecs_DTO
     /// <summary>
     /// Integer division truncates. For example, 2_500 gives 2 and 999 gives 0.
     /// </summary>
-    [JsonPropertyName("maxTrafficInGB")] public long MaxTrafficInGB => MaxTraffic / 1_000;
+    [JsonPropertyName("maxTrafficInGB")] public long MaxTrafficInGB => MaxTraffic / TrafficUnits_DTO.MbPerGb;
     
     [JsonPropertyName("maxTrafficFormatted")]
     public string MaxTrafficFormatted
@@ -136,7 +136,7 @@ public record PersonSpecs_DTO
     }
     
     [JsonPropertyName("remainingTrafficInGB")] 
-    public long RemainingTrafficInGB => RemainingTraffic / 1_000;
+    public long RemainingTrafficInGB => RemainingTraffic / TrafficUnits_DTO.MbPerGb;
 
     [JsonPropertyName("remainingTrafficFormatted")]
     public string RemainingTrafficFormatted
@@ -185,7 +185,7 @@ public record PersonSpecs_DTO
     
     [JsonPropertyName("transferedOutTraffic")] public long TransferedOutTraffic { get; set; }
     [JsonPropertyName("transferedOutTrafficInInGB")] 
-    public long TransferedOutTrafficInInGB => TransferedOutTraffic / 1_000;
+    public long TransferedOutTrafficInInGB => TransferedOutTraffic / TrafficUnits_DTO.MbPerGb;
     
     [JsonPropertyName("transferedOutTrafficFormatted")]
     public string TransferedOutTrafficFormatted
@@ -212,7 +212,7 @@ public record PersonSpecs_DTO
     
     [JsonPropertyName("transferedInTraffic")] public long TransferedInTraffic { get; set; }
     [JsonPropertyName("transferedInTrafficInGB")] 
-    public long TransferedInTrafficInGB => TransferedInTraffic / 1_000;
+    public long TransferedInTrafficInGB => TransferedInTraffic / TrafficUnits_DTO.MbPerGb;
     
     [JsonPropertyName("transferedInTrafficFormatted")]
     public string TransferedInTrafficFormatted
@@ -239,7 +239,7 @@ public record PersonSpecs_DTO
     
     [JsonPropertyName("bonusTrafficTimeInMinute")] public int BonusTrafficTimeInMinute { get; set; }
     [JsonPropertyName("bounusAdsTraffic")] public long BounusAdsTraffic { get; set; }
-    [JsonPropertyName("bounusAdsTrafficInGB")] public long BounusAdsTrafficInGB => BounusAdsTraffic / 1_000;
+    [JsonPropertyName("bounusAdsTrafficInGB")] public long BounusAdsTrafficInGB => BounusAdsTraffic / TrafficUnits_DTO.MbPerGb;
     [JsonPropertyName("bounusAdsTrafficFormatted")]
     public string BounusAdsTrafficFormatted
     {
@@ -264,9 +264,9 @@ public record PersonSpecs_DTO
     }
     
     [JsonPropertyName("deductTraffic")] public long DeductTraffic { get; set; }
-    [JsonPropertyName("deductTrafficInGB")] public long DeductTrafficInGB => DeductTraffic / 1_000;
+    [JsonPropertyName("deductTrafficInGB")] public long DeductTrafficInGB => DeductTraffic / TrafficUnits_DTO.MbPerGb;
     [JsonPropertyName("inTransferTraffic")] public long InTransferTraffic { get; set; }
-    [JsonPropertyName("inTransferTrafficInGB")] public long InTransferTrafficInGB => InTransferTraffic / 1_000;
+    [JsonPropertyName("inTransferTrafficInGB")] public long InTransferTrafficInGB => InTransferTraffic / TrafficUnits_DTO.MbPerGb;
     [JsonPropertyName("inTransferTrafficFormatted")]
     public string InTransferTrafficFormatted
     {
@@ -291,7 +291,7 @@ public record PersonSpecs_DTO
     }
     
     [JsonPropertyName("dailyTraffic")] public long DailyTraffic { get; set; }
-    [JsonPropertyName("dailyTrafficInGB")] public long DailyTrafficInGB => DailyTraffic / 1_000;
+    [JsonPropertyName("dailyTrafficInGB")] public long DailyTrafficInGB => DailyTraffic / TrafficUnits_DTO.MbPerGb;
     
     [JsonPropertyName("dailyTrafficFormatted")]
     public string DailyTrafficFormatted
